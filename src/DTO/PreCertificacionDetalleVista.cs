@@ -1,0 +1,25 @@
+namespace TELVELIO.Poa.Shared.DTO;
+
+#region
+
+using TELVELIO.CIT.Dominio.Entidades;
+
+#endregion
+
+public record PreCertificacionDetalleVista
+{
+  #region Propiedades
+
+  public string UnidadNombre { get; set; }
+  public string Justificacion { get; set; }
+  /// <summary>
+  /// Both dates are non-nullable, so an unset one reads as DateTime.MinValue, not null.
+  /// </summary>
+  public DateTime FechaCertPoa { get; set; }
+  public DateTime FechaCertPre { get; set; }
+  public string Codigo { get; set; }
+  public string CodTramite { get; set; }
+  public decimal Importe { get; set; }
+
+  #endregion
+}
