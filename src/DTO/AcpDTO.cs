@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using TELVELIO.CIT.Dominio.Base;
-using TELVELIO.Poa.Shared.Entidad;
 
 namespace TELVELIO.Poa.Shared.DTO
 {

@@ -1,4 +1,3 @@
-using AcpEntity = TELVELIO.Poa.Shared.Entidad.Acp;
 
 
 namespace TELVELIO.Poa.Shared.DTO

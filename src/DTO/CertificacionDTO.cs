@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TELVELIO.Poa.Shared.Entidades.POA;
 
 namespace TELVELIO.Poa.Shared.DTO
 {

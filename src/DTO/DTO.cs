@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using TELVELIO.CIT.DTO;
 
 namespace TELVELIO.Poa.Shared.DTO
 {

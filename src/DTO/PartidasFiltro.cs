@@ -1,4 +1,4 @@
-using TELVELIO.IXRERIA.Dominio.Base;
+using TELVELIO.CIT.Dominio.Base;
 
 namespace TELVELIO.Poa.Shared.DTO
 {

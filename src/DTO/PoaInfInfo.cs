@@ -1,5 +1,4 @@
 using TELVELIO.CIT.Dominio.Base;
-using TELVELIO.CIT.Dominio.Data;
 using TELVELIO.Poa.Shared.DTO;
 
 namespace TELVELIO.Poa.Shared.DTO

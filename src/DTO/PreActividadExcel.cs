@@ -2,7 +2,6 @@ namespace TELVELIO.Poa.Shared.DTO;
 
 #region
 
-using TELVELIO.CIT.Dominio.Entidades;
 
 #endregion
 

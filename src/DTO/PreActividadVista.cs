@@ -3,7 +3,6 @@ namespace TELVELIO.Poa.Shared.DTO;
 #region
 
 using TELVELIO.CIT.Dominio.Base;
-using TELVELIO.CIT.Dominio.Entidades;
 
 #endregion
 

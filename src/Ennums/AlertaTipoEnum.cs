@@ -1,0 +1,6 @@
+namespace TELVELIO.Poa.Shared.Ennums
+{
+    public enum AlertaTipoEnum
+    {
+    }
+}
