@@ -29,8 +29,8 @@ namespace TELVELIO.Poa.Shared.DTO
             // 1024 = 5,242,880 bytes. A file of exactly that size passes, and one byte more fails.
             if (_value.Length > pesoMaximoMB * 1024 * 1024)
             {
-                Console.WriteLine($"El peso del archivo no debe ser menor a {pesoMaximoMB}mb");
-                return new ValidationResult($"El peso del archivo no debe ser menor a {pesoMaximoMB}mb");
+                Console.WriteLine($"El peso del archivo no debe ser mayor a {pesoMaximoMB}mb");
+                return new ValidationResult($"El peso del archivo no debe ser mayor a {pesoMaximoMB}mb");
             }
 
 
