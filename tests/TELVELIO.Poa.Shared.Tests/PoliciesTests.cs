@@ -21,16 +21,13 @@ public class PoliciesTests
     static bool Autoriza(ClaimsPrincipal usuario, AuthorizationPolicy politica) =>
         Servicio.AuthorizeAsync(usuario, null, politica).Result.Succeeded;
 
-    public static TheoryData<string, string> PoliticasPorRol => new()
+    public static TheoryData<AuthorizationPolicy, string> PoliticasPorRol => new()
     {
-        { nameof(Politicas.AdminPOAPolicy), Politicas.AdminPoa },
-        { nameof(Politicas.UserPOAPolicy), Politicas.UserPoa },
-        { nameof(Politicas.AdminPresupPolicy), Politicas.AdminPresup },
-        { nameof(Politicas.AdminRRHHPolicy), Politicas.AdminRRHH },
+        { Politicas.AdminPOAPolicy(), Politicas.AdminPoa },
+        { Politicas.UserPOAPolicy(), Politicas.UserPoa },
+        { Politicas.AdminPresupPolicy(), Politicas.AdminPresup },
+        { Politicas.AdminRRHHPolicy(), Politicas.AdminRRHH },
     };
-
-    static AuthorizationPolicy Politica(string nombre) =>
-        (AuthorizationPolicy)typeof(Politicas).GetMethod(nombre)!.Invoke(null, null)!;
 
     [Fact]
     public void RolEnRealmAccessAutoriza() =>
@@ -38,11 +35,11 @@ public class PoliciesTests
 
     [Theory]
     [MemberData(nameof(PoliticasPorRol))]
-    public void CadaPoliticaPideSuRolExacto(string politica, string rol)
+    public void CadaPoliticaPideSuRolExacto(AuthorizationPolicy politica, string rol)
     {
-        Assert.True(Autoriza(Usuario($"{{\"roles\":[\"{rol}\"]}}"), Politica(politica)));
-        Assert.False(Autoriza(Usuario($"{{\"roles\":[\"{rol.ToLowerInvariant()}\"]}}"), Politica(politica)));
-        Assert.False(Autoriza(Usuario("{\"roles\":[\"Otro\"]}"), Politica(politica)));
+        Assert.True(Autoriza(Usuario($"{{\"roles\":[\"{rol}\"]}}"), politica));
+        Assert.False(Autoriza(Usuario($"{{\"roles\":[\"{rol.ToLowerInvariant()}\"]}}"), politica));
+        Assert.False(Autoriza(Usuario("{\"roles\":[\"Otro\"]}"), politica));
     }
 
     [Fact]
