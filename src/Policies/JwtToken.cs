@@ -23,8 +23,8 @@ namespace TELVELIO.Poa.Shared.Policies
                 // throws a JsonException here.
                 var roles = JsonSerializer.Deserialize<RolesDTO>(realmClaim).roles;
                 // Role names are compared exactly, including case, so "adminpoa" does not satisfy
-                // "AdminPoa".
-                if (roles.Contains(requirement.Rol))
+                // "AdminPoa". An object without "roles" leaves the requirement unmet.
+                if (roles?.Contains(requirement.Rol) == true)
                 {
                     context.Succeed(requirement);
                 }

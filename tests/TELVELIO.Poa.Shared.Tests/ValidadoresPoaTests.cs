@@ -179,6 +179,7 @@ public class ValidadoresPoaTests
     public void SeguimientoJustificacionSoloCuandoSeEjecutaMenos()
     {
         Assert.Equal(new[] { "Debe Registrar una Justificación" }, Ayuda.Mensajes(new SeguimientoResultadosValidador(), Seguimiento(5, 4, "poco")));
+        Assert.Equal(new[] { "Debe Registrar una Justificación" }, Ayuda.Mensajes(new SeguimientoResultadosValidador(), Seguimiento(5, 4)));
         Assert.True(new SeguimientoResultadosValidador().Validate(Seguimiento(5, 4, "falta presupuesto")).IsValid);
         Assert.True(new SeguimientoResultadosValidador().Validate(Seguimiento(5, 5, "poco")).IsValid);
     }

@@ -15,9 +15,8 @@ namespace TELVELIO.Poa.Shared.Validaciones.PoaOperacion
             RuleFor(x => x.CantEjecutada).GreaterThanOrEqualTo(0).WithMessage("Registre Cantidad Programada");
 
             // A justification is demanded only when less was executed than programmed.
-            // FluentValidation's Length passes a null value, so a missing justification is not
-            // caught here.
-            RuleFor(x => x.Justificacion).Length(5, 1000).When(x => x.CantEjecutada < x.CantProgramada).WithMessage("Debe Registrar una Justificación");
+            // Length passes a null value, so NotNull catches a missing justification.
+            RuleFor(x => x.Justificacion).NotNull().WithMessage("Debe Registrar una Justificación").Length(5, 1000).When(x => x.CantEjecutada < x.CantProgramada).WithMessage("Debe Registrar una Justificación");
         }
     }
 }
